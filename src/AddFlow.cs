@@ -31,7 +31,7 @@ namespace ToscaCIIntegrator
             {
                 // Only the final path segment is kept as the module name, so "...\Reports\Billing"
                 // appears as "Billing".
-                int i = dir.LastIndexOf("\\");
+                int i = dir.LastIndexOf(Path.DirectorySeparatorChar);
                 if (i > 0)
                     lstModules.Add(dir.Substring(i + 1));
             }
