@@ -7,9 +7,10 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 run=${1:-run}
 client='Program Files (x86)\TRICENTIS\Tosca Testsuite\ToscaCI\Client\ToscaCIClient.exe'
+started="/${client//\\//}"
 dotnet build stubs/ToscaCIClient -c Release -o stubs/ToscaCIClient/bin/out -v q --nologo
 mkdir -p "$run/C:\Tosca_Projects\ToscaCI\Reports/Billing" "$run/C:\Tosca_Projects\ToscaCI\Reports/Claims" \
-    "$(dirname "/${client//\\//}")"
+    "$(dirname "$started")"
 touch "$run/C:\Tosca_Projects\Tosca_Workspaces\Eltera\Eltera.tws"
 cp stubs/ToscaCIClient/bin/out/ToscaCIClient.exe "$run/C:\\$client"
-cp stubs/ToscaCIClient/bin/out/ToscaCIClient.exe "/${client//\\//}"
+cp stubs/ToscaCIClient/bin/out/ToscaCIClient.exe "$started"
