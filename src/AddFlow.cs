@@ -24,7 +24,7 @@ namespace ToscaCIIntegrator
         private void AddFlow_Load(object sender, EventArgs e)
         {
             String path = "C:\\Tosca_Projects\\ToscaCI\\Reports";
-            List<String> lstDir = GetDirectories(path);
+            List<String> lstDir = Directory.Exists(path) ? GetDirectories(path) : new List<String>();
             List<String> lstModules = new List<String>();
 
             foreach (string dir in lstDir)
@@ -54,8 +54,7 @@ namespace ToscaCIIntegrator
                 String[] lines = rtbSurrogateIds.Text.Split((char)10);
                 String SurrogateIds = "";
                 // The file is written under the project folder for the module, not the Reports
-                // folder the modules are listed from; WriteAllText throws if that folder does not
-                // exist.
+                // folder the modules are listed from; that folder is created if it does not exist.
                 String initialPath = "C:\\Tosca_Projects\\ToscaCI\\" + cmbModule.Text + "\\";
 
                 // The name is the flow and the environment joined by an underscore, so "Login" in
@@ -73,7 +72,7 @@ namespace ToscaCIIntegrator
                 // The declaration text is assembled by hand and written through WriteAllText, so
                 // the XML content is not escaped and any markup characters typed into the fields
                 // go into the file as they are.
-                String fileInput = @"<?xml version=""1.0"" encoding=""utf - 16"" ?>" + "\r\n" +
+                String fileInput = @"<?xml version=""1.0"" encoding=""utf-8"" ?>" + "\r\n" +
                                     "<testConfiguration>\r\n\t<surrogateIds>\r\n"+
                                     SurrogateIds +"    </surrogateIds>\r\n" +
                                     "    <ExecutionTypes>\r\n" +
@@ -81,6 +80,7 @@ namespace ToscaCIIntegrator
                                     "    </ExecutionTypes>\r\n" +
                                     " </testConfiguration>\r\n";
 
+                Directory.CreateDirectory(initialPath);
                 System.IO.File.WriteAllText((initialPath + file), fileInput);
 
                 rtbGenerateCmd.Text = "File generated: " + (initialPath + file);
@@ -160,19 +160,17 @@ namespace ToscaCIIntegrator
                 //Check if the file is existing and Workspaces and ToscaCi Client are existing
                 if (!System.IO.File.Exists(filePath + fileName))
                 {
-                    // The workspace and client checks run only when the configuration file is
-                    // missing, so with the file present no warning appears at all.
                     MessageBox.Show("The command is not yet configured to be used. Please consider creating the configuration first.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
 
-                    if (!System.IO.File.Exists("C:\\Tosca_Projects\\Tosca_Workspaces\\Eltera\\Eltera.tws"))
-                    {
-                        MessageBox.Show("Workspace not configured in this machine.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    }
+                if (!System.IO.File.Exists("C:\\Tosca_Projects\\Tosca_Workspaces\\Eltera\\Eltera.tws"))
+                {
+                    MessageBox.Show("Workspace not configured in this machine.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
 
-                    if (!System.IO.File.Exists("C:\\Program Files (x86)\\TRICENTIS\\Tosca Testsuite\\ToscaCI\\Client\\ToscaCIClient.exe"))
-                    {
-                        MessageBox.Show("ToscaCIClient is not configured in this machine.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    }
+                if (!System.IO.File.Exists("C:\\Program Files (x86)\\TRICENTIS\\Tosca Testsuite\\ToscaCI\\Client\\ToscaCIClient.exe"))
+                {
+                    MessageBox.Show("ToscaCIClient is not configured in this machine.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             else

@@ -86,7 +86,7 @@ public class AddFlowTests : IDisposable
 
         Fill("3", "Login", "ID1\n\nID2");
         Assert.Empty(Click("btnCreateFile"));
-        var config = XDocument.Parse(File.ReadAllText(Configuration));
+        var config = XDocument.Load(Configuration);
         Assert.Equal(new[] { "ID1", "ID2" }, config.Descendants("surrogateId").Select(s => s.Value));
         Assert.Equal("BillingFlows", config.Descendants("ExecutionType").Single().Value);
         Assert.Equal("File generated: " + Configuration, Get<RichTextBox>("rtbGenerateCmd").Text);

@@ -29,7 +29,7 @@ namespace ToscaCIClient
             XDocument config;
             try
             {
-                config = XDocument.Parse(File.ReadAllText(configuration));
+                config = XDocument.Load(configuration);
             }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is System.Xml.XmlException)
             {
