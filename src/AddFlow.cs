@@ -51,7 +51,7 @@ namespace ToscaCIIntegrator
             {
                 // Splitting on the line feed alone leaves any carriage return at the end of each
                 // ID, and that character is written into the XML as is.
-                String[] lines = rtbSurrogateIds.Text.Split((char)10);
+                String[] lines = rtbSurrogateIds.Text.Split('\n');
                 String SurrogateIds = "";
                 // The file is written under the project folder for the module, not the Reports
                 // folder the modules are listed from; that folder is created if it does not exist.
