@@ -30,7 +30,7 @@ namespace ToscaCIIntegrator
             this.cmbModule = new System.Windows.Forms.ComboBox();
             this.rtbGenerateCmd = new System.Windows.Forms.RichTextBox();
             this.lblStatus = new System.Windows.Forms.Label();
-            this.btnWarn = new System.Windows.Forms.Label();
+            this.lblWarn = new System.Windows.Forms.Label();
             this.btnRun = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -160,17 +160,17 @@ namespace ToscaCIIntegrator
             this.lblStatus.TabIndex = 14;
             this.lblStatus.Text = "This command is not yet configured to be used.";
             // 
-            // btnWarn
+            // lblWarn
             // 
-            this.btnWarn.AutoSize = true;
-            this.btnWarn.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnWarn.ForeColor = System.Drawing.Color.Red;
-            this.btnWarn.Location = new System.Drawing.Point(22, 581);
-            this.btnWarn.Name = "btnWarn";
-            this.btnWarn.Size = new System.Drawing.Size(90, 20);
-            this.btnWarn.TabIndex = 15;
-            this.btnWarn.Text = "Warning!!!";
-            this.btnWarn.Click += new System.EventHandler(this.btnWarn_Click);
+            this.lblWarn.AutoSize = true;
+            this.lblWarn.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWarn.ForeColor = System.Drawing.Color.Red;
+            this.lblWarn.Location = new System.Drawing.Point(22, 581);
+            this.lblWarn.Name = "lblWarn";
+            this.lblWarn.Size = new System.Drawing.Size(90, 20);
+            this.lblWarn.TabIndex = 15;
+            this.lblWarn.Text = "Warning!!!";
+            this.lblWarn.Click += new System.EventHandler(this.lblWarn_Click);
             // 
             // btnRun
             // 
@@ -188,7 +188,7 @@ namespace ToscaCIIntegrator
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(642, 635);
             this.Controls.Add(this.btnRun);
-            this.Controls.Add(this.btnWarn);
+            this.Controls.Add(this.lblWarn);
             this.Controls.Add(this.lblStatus);
             this.Controls.Add(this.rtbGenerateCmd);
             this.Controls.Add(this.cmbModule);
@@ -229,7 +229,7 @@ namespace ToscaCIIntegrator
         private System.Windows.Forms.ComboBox cmbModule;
         private System.Windows.Forms.RichTextBox rtbGenerateCmd;
         private System.Windows.Forms.Label lblStatus;
-        private System.Windows.Forms.Label btnWarn;
+        private System.Windows.Forms.Label lblWarn;
         private System.Windows.Forms.Button btnRun;
     }
 }

@@ -14,7 +14,7 @@ namespace ToscaCIIntegrator
             InitializeComponent();
 
             lblStatus.Visible = false;
-            btnWarn.Visible = false;
+            lblWarn.Visible = false;
 
             //SET THE FIELD VALUES OF FILENAME, FILEPATH AND COMMAND TO EMPTY STRING
             filePath = command = fileName = "";
@@ -38,7 +38,7 @@ namespace ToscaCIIntegrator
             cmbModule.DataSource = lstModules;
 
             lblStatus.Visible = false;
-            btnWarn.Visible = false;
+            lblWarn.Visible = false;
         }
 
         //BUTTON CREATE FILE
@@ -133,7 +133,7 @@ namespace ToscaCIIntegrator
         private void btnClose_Click(object sender, EventArgs e)
         {
             lblStatus.Visible = false;
-            btnWarn.Visible = false;
+            lblWarn.Visible = false;
             this.Close();
         }
 
@@ -193,7 +193,7 @@ namespace ToscaCIIntegrator
             
         }
 
-        private void btnWarn_Click(object sender, EventArgs e)
+        private void lblWarn_Click(object sender, EventArgs e)
         {
 
         }
